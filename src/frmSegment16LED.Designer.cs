@@ -163,6 +163,7 @@ namespace InstrumentationDotNetDemo
             this.DaS_Net_Segment16LED3.Text = "DaS_Net_Segment16LED3";
             this.DaS_Net_Segment16LED3.TextColor = System.Drawing.Color.Black;
             this.DaS_Net_Segment16LED3.UnitVisible = false;
+            this.DaS_Net_Segment16LED3.Value = "2 + 3 = 5";
             //
             //DaS_Net_Segment16LED2
             //
