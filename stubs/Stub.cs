@@ -9,6 +9,10 @@ namespace DasNetControls
 {
     internal static class Stub
     {
+        /// <summary>The styles every stand-in control paints with: all of it itself, double-buffered.</summary>
+        public const ControlStyles Styles = ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint
+            | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor;
+
         /// <summary>Keeps a property's new value and repaints the control.</summary>
         public static void Set<T>(Control control, ref T field, T value)
         {

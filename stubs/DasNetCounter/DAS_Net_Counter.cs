@@ -16,8 +16,7 @@ namespace DasNetCounter
     {
         public DAS_Net_Counter()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
-                | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public double Value { get { return _value; } set { Stub.Set(this, ref _value, value); } }

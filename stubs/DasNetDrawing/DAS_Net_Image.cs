@@ -13,7 +13,7 @@ namespace DasNetDrawing
     {
         public DAS_Net_Image()
         {
-            SetStyle(Figure.Styles, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public Image ExternalImage { get { return _externalImage; } set { Stub.Set(this, ref _externalImage, value); } }

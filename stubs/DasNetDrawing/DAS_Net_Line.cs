@@ -16,7 +16,7 @@ namespace DasNetDrawing
     {
         public DAS_Net_Line()
         {
-            SetStyle(Figure.Styles, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public DAS_LineType LineTYpe { get { return _lineTYpe; } set { Stub.Set(this, ref _lineTYpe, value); } }

@@ -15,7 +15,7 @@ namespace DasNetDrawing
     {
         public DAS_Net_Pipe()
         {
-            SetStyle(Figure.Styles, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public DAS_PipeType PipeTYpe { get { return _pipeTYpe; } set { Stub.Set(this, ref _pipeTYpe, value); } }

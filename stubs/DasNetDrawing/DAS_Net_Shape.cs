@@ -17,7 +17,7 @@ namespace DasNetDrawing
     {
         public DAS_Net_Shape()
         {
-            SetStyle(Figure.Styles, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public DAS_ShapeType ShapeTYpe { get { return _shapeTYpe; } set { Stub.Set(this, ref _shapeTYpe, value); } }

@@ -14,7 +14,7 @@ namespace DasNetDrawing
     {
         public DAS_Net_Valve()
         {
-            SetStyle(Figure.Styles, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public DAS_ValveType ValveTYpe { get { return _valveTYpe; } set { Stub.Set(this, ref _valveTYpe, value); } }

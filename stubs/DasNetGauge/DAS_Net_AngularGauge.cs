@@ -16,7 +16,7 @@ namespace DasNetGauge
 
         public DAS_Net_AngularGauge()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public DAS_AngularGaugeStyle AngularType { get { return _angularType; } set { Stub.Set(this, ref _angularType, value); } }

@@ -13,7 +13,7 @@ namespace DasNetGauge
     {
         public DAS_Net_MultiGauge()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public int MaxScaleAngle { get { return _maxScaleAngle; } set { Stub.Set(this, ref _maxScaleAngle, value); } }

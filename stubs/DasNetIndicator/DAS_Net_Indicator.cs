@@ -12,7 +12,7 @@ namespace DasNetIndicator
     {
         public DAS_Net_Indicator()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public bool Value { get { return _value; } set { Stub.Set(this, ref _value, value); } }

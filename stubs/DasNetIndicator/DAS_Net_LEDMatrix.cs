@@ -24,7 +24,7 @@ namespace DasNetIndicator
 
         public DAS_Net_LEDMatrix()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public int RowNumber { get { return _rowNumber; } set { Stub.Set(this, ref _rowNumber, value); } }

@@ -16,7 +16,7 @@ namespace DasNetIndicator
     {
         public DAS_Net_ProcessIndicator()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public bool Value { get { return _value; } set { Stub.Set(this, ref _value, value); } }

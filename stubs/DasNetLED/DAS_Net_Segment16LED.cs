@@ -13,8 +13,7 @@ namespace DasNetLED
     {
         public DAS_Net_Segment16LED()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
-                | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public string Value { get { return _value; } set { Stub.Set(this, ref _value, value); } }

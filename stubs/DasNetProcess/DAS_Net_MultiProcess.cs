@@ -27,7 +27,7 @@ namespace DasNetProcess
 
         public DAS_Net_MultiProcess()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public bool ActualValueVisible { get { return _actualValueVisible; } set { Stub.Set(this, ref _actualValueVisible, value); } }

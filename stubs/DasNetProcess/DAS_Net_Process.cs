@@ -18,7 +18,7 @@ namespace DasNetProcess
 
         public DAS_Net_Process()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
             _timer.Tick += Animate;
         }
 

@@ -21,8 +21,7 @@ namespace DasNetRuler
     {
         public DAS_Net_Ruler()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
-                | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public double Min { get { return _min; } set { Stub.Set(this, ref _min, value); } }

@@ -18,8 +18,7 @@ namespace DasNetTemperature
     {
         public DAS_Net_Temperature()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
-                | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(Stub.Styles, true);
         }
 
         public float Min { get { return _min; } set { Stub.Set(this, ref _min, value); } }
