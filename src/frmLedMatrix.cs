@@ -32,58 +32,58 @@ namespace InstrumentationDotNetDemo
 			// how many cells were written before it.
 			bool c = bValue;
 
-			for (Column = 1; Column <= 10; Column++)
+			for (Row = 1; Row <= 10; Row++)
 			{
-				for (Row = 1; Row <= 10; Row++)
+				for (Column = 1; Column <= 10; Column++)
 				{
 					c = !c;
 					// Only the last cell of each matrix passes true as the final argument.
-					if(Row == 10 && Column == 10)
-						DaS_Net_LEDMatrix1.UpdateLEDValue(Column, Row, c,true);
+					if(Column == 10 && Row == 10)
+						DaS_Net_LEDMatrix1.UpdateLEDValue(Row, Column, c,true);
 					else
-						DaS_Net_LEDMatrix1.UpdateLEDValue(Column, Row, c,false);
+						DaS_Net_LEDMatrix1.UpdateLEDValue(Row, Column, c,false);
 				}
 			}
 
-			for (Column = 1; Column <= 5; Column++)
+			for (Row = 1; Row <= 5; Row++)
 			{
-				for (Row = 1; Row <= 3; Row++)
+				for (Column = 1; Column <= 3; Column++)
 				{
 					c = !c;
-					if (Row == 3 && Column == 5)
-						DaS_Net_LEDMatrix2.UpdateLEDValue(Column, Row, c, true);
+					if (Column == 3 && Row == 5)
+						DaS_Net_LEDMatrix2.UpdateLEDValue(Row, Column, c, true);
 					else
-						DaS_Net_LEDMatrix2.UpdateLEDValue(Column, Row, c, false);
+						DaS_Net_LEDMatrix2.UpdateLEDValue(Row, Column, c, false);
 				}
 			}
 
-			for (Column = 1; Column <= 4; Column++)
+			for (Row = 1; Row <= 4; Row++)
 			{
-				for (Row = 1; Row <= 5; Row++)
+				for (Column = 1; Column <= 5; Column++)
 				{
 					c = !c;
-					if(Row == 5 && Column == 4)
-						DaS_Net_LEDMatrix3.UpdateLEDValue(Column, Row, c, true);
+					if(Column == 5 && Row == 4)
+						DaS_Net_LEDMatrix3.UpdateLEDValue(Row, Column, c, true);
 					else
-						DaS_Net_LEDMatrix3.UpdateLEDValue(Column, Row, c, false);
+						DaS_Net_LEDMatrix3.UpdateLEDValue(Row, Column, c, false);
 				}
 			}
 
-			for (Column = 1; Column <= 2; Column++)
+			for (Row = 1; Row <= 2; Row++)
 			{
-				for (Row = 1; Row <= 5; Row++)
+				for (Column = 1; Column <= 5; Column++)
 				{
 					c = !c;
-					if(Row == 5 && Column == 2)
+					if(Column == 5 && Row == 2)
 					{
-						DaS_Net_LEDMatrix4.UpdateLEDValue(Column, Row, c, true);
+						DaS_Net_LEDMatrix4.UpdateLEDValue(Row, Column, c, true);
 						// Matrices 4 and 5 receive identical values.
-						DaS_Net_LEDMatrix5.UpdateLEDValue(Column, Row, c, true);
+						DaS_Net_LEDMatrix5.UpdateLEDValue(Row, Column, c, true);
 					}
 					else
 					{
-						DaS_Net_LEDMatrix4.UpdateLEDValue(Column, Row, c, false);
-						DaS_Net_LEDMatrix5.UpdateLEDValue(Column, Row, c, false);
+						DaS_Net_LEDMatrix4.UpdateLEDValue(Row, Column, c, false);
+						DaS_Net_LEDMatrix5.UpdateLEDValue(Row, Column, c, false);
 					}
 				}
 			}
@@ -105,16 +105,16 @@ namespace InstrumentationDotNetDemo
 			ColorsValue[8] = Color.Cyan;
 			ColorsValue[9] = Color.Magenta;
 
-			for (Column = 1; Column <= 10; Column++)
+			for (Row = 1; Row <= 10; Row++)
 			{
-				for (Row = 1; Row <= 10; Row++)
+				for (Column = 1; Column <= 10; Column++)
 				{
-					// Column n takes ColorsValue[n - 1]; the five colours repeat, so column 6
-					// matches column 1.
-					if(Row == 10 && Column == 10)
-						DaS_Net_LEDMatrix1.SetLEDProperty(Column, Row, ColorsValue[Column - 1], Color.Black, true, true);
+					// Row n takes ColorsValue[n - 1]; the five colours repeat, so row 6
+					// matches row 1.
+					if(Column == 10 && Row == 10)
+						DaS_Net_LEDMatrix1.SetLEDProperty(Row, Column, ColorsValue[Row - 1], Color.Black, true, true);
 					else
-						DaS_Net_LEDMatrix1.SetLEDProperty(Column, Row, ColorsValue[Column - 1], Color.Black, true, false);
+						DaS_Net_LEDMatrix1.SetLEDProperty(Row, Column, ColorsValue[Row - 1], Color.Black, true, false);
 				}
 			}
 			bValue = false;
