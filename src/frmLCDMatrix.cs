@@ -13,9 +13,9 @@ namespace InstrumentationDotNetDemo
 
 
         #region "Timer1_Tick: 慢速定时刷新"
-        int iTemp1;
+        int iShapeStep;
         /// <summary>
-        /// Runs every 500 ms. iTemp1 counts ticks 0 to 3 to pick the dot shapes, so each shape set
+        /// Runs every 500 ms. iShapeStep counts ticks 0 to 3 to pick the dot shapes, so each shape set
         /// lasts one tick and the four-shape cycle repeats every 2 s.
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
@@ -23,9 +23,9 @@ namespace InstrumentationDotNetDemo
             // This reset must run before the shape chain. That way a count of 4 becomes 0 on the
             // same tick and gets case 0's shapes. The colour and frame toggles also fire here,
             // once every four ticks, starting on the fifth tick.
-            if (iTemp1 >= 4)
+            if (iShapeStep >= 4)
             {
-                iTemp1 = 0;
+                iShapeStep = 0;
                 // This flips between two fixed colours. A ForeColor set to anything else elsewhere
                 // falls to the else branch and becomes Lime.
                 if (this.DaS_Net_LCDMatrix1.ForeColor == Color.Lime)
@@ -46,33 +46,33 @@ namespace InstrumentationDotNetDemo
                     this.DaS_Net_LCDMatrix5.ForeColor = Color.Yellow;
                 }
             }
-            if (iTemp1 == 0)
+            if (iShapeStep == 0)
             {
                 this.DaS_Net_LCDMatrix1.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Rectangle;
                 this.DaS_Net_LCDMatrix5.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Rectangle;
                 this.DaS_Net_LCDMatrix2.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Asterisk;
             }
-            else if (iTemp1 == 1)
+            else if (iShapeStep == 1)
             {
                 this.DaS_Net_LCDMatrix1.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Star;
                 this.DaS_Net_LCDMatrix5.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Star;
                 this.DaS_Net_LCDMatrix2.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Ball;
             }
-            else if (iTemp1 == 2)
+            else if (iShapeStep == 2)
             {
                 this.DaS_Net_LCDMatrix1.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Spark;
                 this.DaS_Net_LCDMatrix5.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Spark;
                 this.DaS_Net_LCDMatrix2.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Round;
             }
-            else if (iTemp1 == 3)
+            else if (iShapeStep == 3)
             {
                 this.DaS_Net_LCDMatrix1.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Round;
                 this.DaS_Net_LCDMatrix5.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Round;
                 this.DaS_Net_LCDMatrix2.LCDDotShape = DasNetLED.DAS_LCDDotStyle.Square;
             }
-            // After the increment, iTemp1 is 1 to 4, so the >= 4 test above catches the wrap on
+            // After the increment, iShapeStep is 1 to 4, so the >= 4 test above catches the wrap on
             // the next tick.
-            iTemp1++;
+            iShapeStep++;
 
             // TextOffsetY starts at 2 from the designer and climbs by one per tick. Once it
             // reaches 7 it restarts at -1, so it loops through -1..6, eight ticks or 4 s per pass.
