@@ -554,11 +554,9 @@ namespace InstrumentationDotNetDemo
         {
             //DaS_Net_Segment16LED1的Offset向量値Ｘ方向每500ＭＳ移动5个象素
             System.Drawing.Point p = DaS_Net_Segment16LED1.Offset;
-            System.Drawing.Point orgP = DaS_Net_Segment16LED1.Offset;
-            p.X = orgP.X + 5;
+            p.X = p.X + 5;
             DaS_Net_Segment16LED1.Offset = p;
-            orgP = DaS_Net_Segment16LED1.Offset;
-            if (orgP.X > 325)
+            if (DaS_Net_Segment16LED1.Offset.X > 325)
             {
                 p.X = -400;
                 DaS_Net_Segment16LED1.Offset = p;
@@ -579,10 +577,8 @@ namespace InstrumentationDotNetDemo
 
             //DaS_Net_Segment16LED4的Offset向量値斜方向每500ＭＳ移动2个象素
             p = DaS_Net_Segment16LED4.Offset;
-            orgP = DaS_Net_Segment16LED4.Offset;
-            p.X = orgP.X + 2;
-            orgP = DaS_Net_Segment16LED4.Offset;
-            p.Y = orgP.Y + 2;
+            p.X = p.X + 2;
+            p.Y = p.Y + 2;
             DaS_Net_Segment16LED4.Offset = p;
             if (DaS_Net_Segment16LED4.Offset.X > 10)
             {
